@@ -45,6 +45,7 @@ public static class Program {
 				continue;
 			}
 			if (engine.Waiting) {
+				Print();
 				Stopwatch wait = Stopwatch.StartNew();
 				while (engine.Waiting && wait.Elapsed.TotalSeconds < 10) {
 					Thread.Sleep(10);

@@ -1,10 +1,8 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Threading;
 using UnityEngine;
 using Xunit;
 
@@ -142,39 +140,36 @@ public class SceneTests : IDisposable {
 		Assert.False(engine.Quit());
 	}
 
-	// Logs in against the sign-in stand-in, run in-process on a free port, or with nothing listening there.
-	string LoginThroughServer(string email, string pwd, bool serverUp) {
+	// Logs in from the start with the README's input, against the sign-in stand-in run in-process on a free port,
+	// or with nothing listening there; returns the status lines that the start prints, blank ones left out.
+	string[] LoginThroughServer(string email, string pwd, bool serverUp) {
 		int port = FreePort();
 		pubvar.serverBaseAddr = "http://localhost:" + port + "/";
 		HttpListener server = serverUp ? LoginServer.Start(port, accounts) : null;
-		Load();
-		PressLogin(email, pwd);
-		Assert.Equal(pubvar.StrTable[7], Status());
-		Stopwatch wait = Stopwatch.StartNew();
-		while (engine.Waiting && wait.Elapsed.TotalSeconds < 10) {
-			Thread.Sleep(10);
-			engine.Frame();
-		}
-		engine.Frame();
+		StringWriter output = new StringWriter();
+		Console.SetOut(output);
+		Console.SetIn(new StringReader("click 500 300\ntype " + email + "\nclick 500 400\ntype " + pwd + "\nclick 190 625\n"));
+		Program.Main(new string[0]);
 		if (server != null) server.Stop();
-		return Status();
+		return output.ToString().Split('\n').Where(l => l.StartsWith("Label (0,438 1024x35) ") && l.Length > 22)
+			.Select(l => l.Substring(22)).ToArray();
 	}
 
 	[Fact]
 	public void Login_with_a_known_account_succeeds() {
-		Assert.Equal("登入成功", LoginThroughServer("player@example.com", "secret123", true));
+		Assert.Equal(new[] { pubvar.StrTable[7], "登入成功" }, LoginThroughServer("player@example.com", "secret123", true));
 		Assert.Equal(1, pubvar.LoginSuccessFlag);
 	}
 
 	[Fact]
 	public void Login_with_a_wrong_password_is_refused() {
-		Assert.Equal("電子郵件或密碼錯誤", LoginThroughServer("player@example.com", "secret12", true));
+		Assert.Equal(new[] { pubvar.StrTable[7], "電子郵件或密碼錯誤" }, LoginThroughServer("player@example.com", "secret12", true));
 		Assert.Equal(2, pubvar.LoginSuccessFlag);
 	}
 
 	[Fact]
 	public void Login_with_no_server_listening_cannot_connect() {
-		Assert.Equal("無法連線到伺服器", LoginThroughServer("player@example.com", "secret123", false));
+		Assert.Equal(new[] { pubvar.StrTable[7], "無法連線到伺服器" }, LoginThroughServer("player@example.com", "secret123", false));
 		Assert.Equal(2, pubvar.LoginSuccessFlag);
 	}
 }
