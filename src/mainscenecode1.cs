@@ -1842,8 +1842,9 @@ public class mainscenecode1 : MonoBehaviour {
 	}
 
     void OnApplicationQuit() {
-        // Application.CancelQuit asks Unity to abort the quit, on platforms that honour it.
-        Application.CancelQuit();
+        // Application.CancelQuit asks Unity to abort the quit, on platforms that honour it. It is
+        // asked only while the login coroutine is waiting (message 7), so that it can finish.
+        if (pubvar.myMsg == pubvar.StrTable[7]) Application.CancelQuit();
     }
 
 	void Update () {

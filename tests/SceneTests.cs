@@ -135,9 +135,15 @@ public class SceneTests : IDisposable {
 	}
 
 	[Fact]
-	public void Quit_is_cancelled_by_the_scene() {
+	public void Quit_goes_on_and_is_cancelled_only_while_the_login_waits() {
 		Load();
+		Assert.True(engine.Quit());
+		TcpListener silent = new TcpListener(IPAddress.Loopback, 0);
+		silent.Start();
+		pubvar.serverBaseAddr = "http://localhost:" + ((IPEndPoint)silent.LocalEndpoint).Port + "/";
+		PressLogin("player@example.com", "secret123");
 		Assert.False(engine.Quit());
+		silent.Stop();
 	}
 
 	// Logs in from the start with the README's input, against the sign-in stand-in run in-process on a free port,
