@@ -18,7 +18,7 @@ public class mainscenecode1 : MonoBehaviour {
 	int   tmpTogg;
 
     myLogin xlogin=new myLogin();
-    pubvar xxx=new pubvar();
+    pubvar xpubvar=new pubvar();
 
 	GUIStyle guiStyle = new GUIStyle();
 	GUIStyle guiStyle2 = new GUIStyle();
@@ -41,7 +41,7 @@ public class mainscenecode1 : MonoBehaviour {
  
         // AdjScale must run before the first OnGUI, which reads pubvar.scale, pivotPoint and
         // deltaW.
-        xxx.AdjScale();
+        xpubvar.AdjScale();
 
 		//---------------------------------------
   		pubvar.mydic.wid[1]=1;
@@ -1818,12 +1818,12 @@ public class mainscenecode1 : MonoBehaviour {
 
         // Each MakeTex call builds a 2 x 2 solid texture for use as a style background. The
         // Color32 channels are 0–255, while the last call uses 0–1 floats with alpha 0.5.
-        pubvar.aa1 = xxx.MakeTex( 2, 2, new Color32(200, 200, 200, 255));
-        pubvar.aa2 = xxx.MakeTex( 2, 2, new Color32(243,246,250, 255));
-        pubvar.aa3 = xxx.MakeTex( 2, 2, new Color32(227,238,252, 255));
-        pubvar.aa4 = xxx.MakeTex( 2, 2, new Color32(236,230,222, 255));
-        pubvar.aa5 = xxx.MakeTex( 2, 2, new Color32(242,242,242, 255));
-        pubvar.aa6 = xxx.MakeTex( 2, 2, new Color(    0f, 1f, 0f, 0.5f));
+        pubvar.aa1 = xpubvar.MakeTex( 2, 2, new Color32(200, 200, 200, 255));
+        pubvar.aa2 = xpubvar.MakeTex( 2, 2, new Color32(243,246,250, 255));
+        pubvar.aa3 = xpubvar.MakeTex( 2, 2, new Color32(227,238,252, 255));
+        pubvar.aa4 = xpubvar.MakeTex( 2, 2, new Color32(236,230,222, 255));
+        pubvar.aa5 = xpubvar.MakeTex( 2, 2, new Color32(242,242,242, 255));
+        pubvar.aa6 = xpubvar.MakeTex( 2, 2, new Color(    0f, 1f, 0f, 0.5f));
 
 		// These backgrounds sit on the guiStyle4 object that exists at Start. OnGUI reassigns
 		// guiStyle4 to the skin's textField.
@@ -1935,7 +1935,7 @@ public class mainscenecode1 : MonoBehaviour {
 			// Either condition shows message 6 and skips the login. This covers chkEmail returning
 			// true for the typed address, or an empty password. Only when both checks pass does
 			// the coroutine start.
-			if ((xxx.chkEmail(pubvar.stringOfEmail)) || (pubvar.stringOfPwd == string.Empty)){
+			if ((xpubvar.chkEmail(pubvar.stringOfEmail)) || (pubvar.stringOfPwd == string.Empty)){
 				pubvar.myMsg=pubvar.StrTable[6];
 			}else{
     			pubvar.myMsg=pubvar.StrTable[7];
