@@ -1881,7 +1881,7 @@ public class mainscenecode1 : MonoBehaviour {
 		// assignments take effect.
 		guiStyle.alignment = TextAnchor.MiddleRight;
 
-		// Re-fetched every OnGUI call, so a skin change at line 1824 is picked up.
+		// Re-fetched every OnGUI call, so a change of GUI.skin is picked up.
 		guiStyle4 = GUI.skin.textField;
 		guiStyle4.fontSize  = 30;
 		guiStyle4.alignment = TextAnchor.MiddleLeft;
