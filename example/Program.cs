@@ -10,7 +10,7 @@ public static class Program {
 	// The scene's object as the scene file sets it up: blank placeholder textures and a skin with one custom style.
 	public static mainscenecode1 MakeScene() {
 		mainscenecode1 scene = new mainscenecode1();
-		scene.p2Texture = new Texture2D(1024, 768);
+		scene.p2Texture = new Texture2D(pubvar.baseW, pubvar.baseH);
 		scene.specIcon = new Texture2D(60, 60);
 		scene.testGUIskin = new GUISkin();
 		scene.testGUIskin.customStyles = new GUIStyle[] { new GUIStyle() };
